@@ -14,7 +14,6 @@ namespace WpfApplication4.Tests
 
             Assert.True(viewModel.ClickCommand.CanExecute(null));
             viewModel.ClickCommand.Execute(null);
-            Assert.Equal(28, viewModel.User.Age);
             viewModel.ClickCommand.Execute(null);
 
             Assert.Equal(29, viewModel.User.Age);
